@@ -2,17 +2,6 @@ namespace SQLiteGUI
 {
     partial class QueryExecuter
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.txtQuery = new System.Windows.Forms.TextBox();

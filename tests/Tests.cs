@@ -87,7 +87,7 @@ public class Tests
         Click(form, "btnObjectViewer_Click");
         Assert.Equal(path, GlobalClass.DBPath);
         ObjectViewer obj = Application.OpenForms.OfType<ObjectViewer>().Last();
-        Assert.Equal(1, ((ListView)Member(obj, "lstObjects")).Items.Count);
+        Assert.Single(((ListView)Member(obj, "lstObjects")).Items);
         obj.Close();
     }
 
