@@ -144,7 +144,7 @@ namespace SQLiteGUI
 
                 DBPath = DBPath_;
 
-                DBConn = new SQLiteConnection("Data source=" + DBPath_ + "; Pooling=true; FailIfMissing=false");
+                DBConn = new SQLiteConnection(new SQLiteConnectionStringBuilder { DataSource = DBPath_, Pooling = true, FailIfMissing = false }.ToString());
 
 
 

@@ -30,7 +30,9 @@ namespace SQLiteGUI
             }
             catch (Exception ex)
             {
-
+                // Closing the splash ends Application.Run, so the program exits after the message.
+                MessageBox.Show(ex.Message + ". Exiting...", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                this.Close();
             }
         }
 

@@ -44,6 +44,13 @@ public class Tests
         Assert.Contains(path, GlobalClass.GetConnectionString());
         File.Delete(path);
         Assert.Equal("", GlobalClass.GetConnectionString());
+        string odd = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ";Data Source=x.db");
+        File.WriteAllText(odd, "");
+        GlobalClass.SetConnectionString(odd);
+        GlobalClass.DBConn.Open();
+        new SQLiteCommand("CREATE TABLE t(a)", GlobalClass.DBConn).ExecuteNonQuery();
+        GlobalClass.DBConn.Close();
+        Assert.NotEqual(0, new FileInfo(odd).Length);
     }
 
     [Fact]
