@@ -128,7 +128,7 @@ namespace SQLiteGUI
 
 
 
-        public static void SetConnectionString(string DBPath_)
+        public static void SetConnectionString(string path)
 
         {
 
@@ -138,13 +138,13 @@ namespace SQLiteGUI
 
                 // The check comes before any assignment, so on failure the previous path and
                 // connection stay in place.
-                if (File.Exists(DBPath_) == false) throw new Exception("Database File does not exists");
+                if (File.Exists(path) == false) throw new Exception("Database File does not exists");
 
 
 
-                DBPath = DBPath_;
+                DBPath = path;
 
-                DBConn = new SQLiteConnection(new SQLiteConnectionStringBuilder { DataSource = DBPath_, Pooling = true, FailIfMissing = false }.ToString());
+                DBConn = new SQLiteConnection(new SQLiteConnectionStringBuilder { DataSource = path, Pooling = true, FailIfMissing = false }.ToString());
 
 
 
