@@ -5,8 +5,8 @@ namespace SQLiteGUI
 {
     class LogManager
     {
-        private static string f;
-        public static string path { get { return f; } set { f = value; } }
+        private static string path_;
+        public static string path { get { return path_; } set { path_ = value; } }
         public static string getLogDirectory()
         {
             // Sets path even when the folder is missing, so WriteLog and ClearLogFile still see a
