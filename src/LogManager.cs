@@ -34,7 +34,7 @@ namespace SQLiteGUI
                 File.AppendAllText(path + @"\log.inf", message+ "     [" + DateTime.Now + "]" + Environment.NewLine);
                 return true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 throw;
             }
@@ -50,7 +50,7 @@ namespace SQLiteGUI
                 else
                     File.WriteAllText(path + @"\log.inf", "");
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 throw;
             }

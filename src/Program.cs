@@ -15,15 +15,13 @@ namespace SQLiteGUI
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Exception ex;
             try
             {
                 // A failure to write the registry entry is ignored so startup continues.
                 RegistryWriter.WritePath();//to write at registry of Explorer
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                ex = e;
             }
             // This folder under Documents must already exist because it holds the settings file
             // and the log.
@@ -43,9 +41,8 @@ namespace SQLiteGUI
                     {
                         LogManager.ClearLogFile();
                     }
-                    catch (Exception e)
+                    catch (Exception)
                     {
-                        ex = e;
                     }
                     if (File.Exists(StartupPath + @"\settings.dll") == false)
                         throw new Exception("Application has been crashed. Please re-install the application");
@@ -78,9 +75,8 @@ namespace SQLiteGUI
                             }
 
                     }
-                    catch (Exception e)
+                    catch (Exception ex)
                     {
-                        ex = e;
                         // A bad database shows the error and exits before any window opens.
                         MessageBox.Show(ex.Message + ". Exiting...", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
@@ -90,9 +86,8 @@ namespace SQLiteGUI
                     // it.
                     Application.Run(mainform);
                 }
-                catch (Exception e)
+                catch (Exception ex)
                 {
-                    ex = e;
                     MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
